@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+using FlyUI.Demo.Models;
+using FlyUI.Demo.ViewModel;
+
+namespace FlyUI.Demo.Controls
+{
+    /// <summary>
+    /// Interaction logic for MenuListControl.xaml
+    /// </summary>
+    public partial class MenuListControl : UserControl
+    {
+        /// <summary>
+        /// Layout and bindings for the menu list come from its XAML.
+        /// </summary>
+        public MenuListControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
