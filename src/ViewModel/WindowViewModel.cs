@@ -222,7 +222,7 @@ namespace FlyUI.Demo.ViewModel
 
         /// <summary>
         /// The computed properties have no setters of their own. A state change must announce each
-        /// one, or bindings keep the old margins and radius.
+        /// one, or bindings keep the old margins, radius and caption buttons.
         /// </summary>
         private void MWindow_StateChanged(object sender, EventArgs e)
         {
@@ -231,6 +231,8 @@ namespace FlyUI.Demo.ViewModel
             OnPropertyChanged("OutMarginSizeThickness");
             OnPropertyChanged("WindowRadius");
             OnPropertyChanged("WindowCornerRadius");
+            OnPropertyChanged("RestoreVisible");
+            OnPropertyChanged("MaxVisible");
         }
     }
 }
