@@ -17,5 +17,15 @@ namespace FlyUI.Demo.Controls
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// A click on an entry selects it and opens its page.
+        /// </summary>
+        private void Item_Click(object sender, RoutedEventArgs e)
+        {
+            var menu = (MenuListViewModel)DataContext;
+            menu.SelectItem = (MenuListItemViewModel)((FrameworkElement)sender).DataContext;
+            menu.OpenMenuCommand.Execute(null);
+        }
     }
 }
