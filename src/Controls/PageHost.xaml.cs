@@ -4,6 +4,7 @@ using FlyUI.Demo.ViewModel;
 using FlyUI.Demo.ViewModel.Base;
 using System.ComponentModel;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -86,13 +87,14 @@ namespace FlyUI.Demo.Controls
                 // animate old page out, if possible
                 oldBasePage.ShouldAnimateOut = true;
 
-                // remove old page
-                Application.Current.Dispatcher.Invoke(() =>
-                {
-                    // Runs synchronously, so the old frame is emptied right after the animate-out
-                    // flag is set.
-                    oldPageFrame.Content = null;
-                });
+                // remove old page once its slide has had its time
+                Task.Delay((int)(oldBasePage.SlideSeconds * 1000)).ContinueWith(t =>
+                    Application.Current.Dispatcher.Invoke(() =>
+                    {
+                        // Runs on the UI thread after the delay, so the old page is seen sliding
+                        // out before the old frame is emptied.
+                        oldPageFrame.Content = null;
+                    }));
             }
 
             // get new page from list, and set the viewmodel

@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using FlyUI.Demo.Models;
+using FlyUI.Demo.ViewModel;
 
 namespace FlyUI.Demo.Controls
 {
@@ -15,6 +16,16 @@ namespace FlyUI.Demo.Controls
         public UIListControl()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// A click on an entry selects it and opens its demo page.
+        /// </summary>
+        private void Item_Click(object sender, RoutedEventArgs e)
+        {
+            var list = (UIListViewModel)DataContext;
+            list.SelectItem = (UIListItemViewModel)((FrameworkElement)sender).DataContext;
+            list.OpenComponentCommand.Execute(null);
         }
     }
 }

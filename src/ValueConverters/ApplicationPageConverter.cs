@@ -8,15 +8,16 @@ namespace FlyUI.Demo.ValueConverters
     public class ApplicationPageConverter : BaseValueConverter<ApplicationPageConverter>
     {
         /// <summary>
-        /// Builds a new page instance on every conversion. Any value other than UIPage or Home
-        /// gives null.
+        /// Builds a new page instance on every conversion; the Components page is built on
+        /// DI.ViewModelUI, the view model that the component list drives. Any value other than
+        /// UIPage or Home gives null.
         /// </summary>
         public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             switch ((ApplicationPage)value)
             {
                 case ApplicationPage.UIPage:
-                    return new Pages.UIPage(new ViewModel.UIViewModel());
+                    return new Pages.UIPage(DI.ViewModelUI);
                 case ApplicationPage.Home:
                     return new Pages.HomePage();
             }
