@@ -6,8 +6,9 @@ using System.Windows.Interop;
 namespace FlyUI.Demo
 {
     /// <summary>
-    /// A borderless window maximized by WPF covers the taskbar. This keeps the maximized window in
-    /// its monitor's work area, and keeps the gap between monitor and work area.
+    /// A borderless window maximized by WPF covers the taskbar. This fits the maximized window to
+    /// its monitor and keeps the gap between monitor and work area, which the window view model
+    /// turns into the maximized window's margin so the content stays off the taskbar.
     /// </summary>
     public class WindowResizer
     {
@@ -59,7 +60,7 @@ namespace FlyUI.Demo
         }
 
         /// <summary>
-        /// Sets the maximized position and size to the work area of the window's monitor.
+        /// Sets the maximized position and size to the window's monitor.
         /// </summary>
         private void WmGetMinMaxInfo(IntPtr hwnd, IntPtr lParam)
         {
@@ -71,10 +72,10 @@ namespace FlyUI.Demo
             var monitor = info.MonitorArea;
 
             var minMaxInfo = (MINMAXINFO)Marshal.PtrToStructure(lParam, typeof(MINMAXINFO));
-            minMaxInfo.PointMaxPosition.X = work.Left - monitor.Left;
-            minMaxInfo.PointMaxPosition.Y = work.Top - monitor.Top;
-            minMaxInfo.PointMaxSize.X = work.Right - work.Left;
-            minMaxInfo.PointMaxSize.Y = work.Bottom - work.Top;
+            minMaxInfo.PointMaxPosition.X = 0;
+            minMaxInfo.PointMaxPosition.Y = 0;
+            minMaxInfo.PointMaxSize.X = monitor.Right - monitor.Left;
+            minMaxInfo.PointMaxSize.Y = monitor.Bottom - monitor.Top;
             Marshal.StructureToPtr(minMaxInfo, lParam, true);
 
             var fromDevice = HwndSource.FromHwnd(hwnd).CompositionTarget.TransformFromDevice;
