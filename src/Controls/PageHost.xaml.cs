@@ -92,8 +92,10 @@ namespace FlyUI.Demo.Controls
                     Application.Current.Dispatcher.Invoke(() =>
                     {
                         // Runs on the UI thread after the delay, so the old page is seen sliding
-                        // out before the old frame is emptied.
-                        oldPageFrame.Content = null;
+                        // out before the old frame is emptied; a page that a later navigation moved
+                        // there keeps its own slide.
+                        if (oldPageFrame.Content == oldPage)
+                            oldPageFrame.Content = null;
                     }));
             }
 
